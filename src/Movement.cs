@@ -17,25 +17,25 @@ public class Movement : MonoBehaviour
     {
         player.transform.Rotate(new Vector3(0, 0, 0));
 
-        float heading = Input.GetAxis("Horizontal");
-        float direction = Input.GetAxis("Vertical");
+        float horizontal = Input.GetAxis("Horizontal");
+        float vertical = Input.GetAxis("Vertical");
         
-        if (heading > 0)
+        if (horizontal > 0)
         {
             rb2d.AddForce(new Vector2(1 * speed,0));
         }
 
-        if (heading < 0)
+        if (horizontal < 0)
         {
             rb2d.AddForce(new Vector2(-1 * speed,0));
         }
 
-        if (direction > 0)
+        if (vertical > 0)
         {
             rb2d.AddForce(new Vector2(0,1 * speed));
         }
 
-        if (direction < 0)
+        if (vertical < 0)
         {
             rb2d.AddForce(new Vector2(0,-1 * speed));
         }
